@@ -18,14 +18,6 @@ namespace DataTypes
 		#endregion
 
 		/// <summary>
-		/// Every member reads this array without a null check, so it must be assigned before
-		/// anything in the class is used; otherwise each access throws NullReferenceException. Row
-		/// order matters, because the named properties below pick rows by fixed position, not by
-		/// id.
-		/// </summary>
-		private Lang[] _rows;
-
-		/// <summary>
 		/// This is the number of rows in the array and the exclusive upper bound for the int
 		/// indexer and for Random.
 		/// </summary>

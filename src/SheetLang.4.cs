@@ -3,16 +3,6 @@ using System.Collections;
 namespace DataTypes {
     public partial class SheetLang : IEnumerable {
         /// <summary>
-        /// Every getter below indexes this array afresh on each call, with no null or bounds check
-        /// and no cached copy. A null _rows makes all of them throw NullReferenceException, and
-        /// assigning a new array changes what every getter returns from then on. The indices are
-        /// positions, not keys. A row inserted or removed anywhere before index 392 shifts every
-        /// entry here by one, and each name then returns its neighbour's row without any error. The
-        /// table order and these numbers must change together.
-        /// </summary>
-        private Lang[] _rows;
-
-        /// <summary>
         /// The indices run without gaps from 392 here to 789 at the end of the file, one per
         /// getter, so an entry's index is 392 plus its position in this list. ho6_note is position
         /// 0, and ho6_witch at position 19 gives 392 + 19 = 411. There are no setters, so a row can

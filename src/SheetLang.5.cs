@@ -7,12 +7,6 @@ namespace DataTypes
     public partial class SheetLang : IEnumerable
     {
         /// <summary>
-        /// Store for every localized text row. Each named property below reads one fixed position,
-        /// so row order must match the positions those properties use. Inserting or removing a row
-        /// shifts every later property onto a different entry, and nothing reports the shift.
-        /// </summary>
-        private Lang[] _rows;
-        /// <summary>
         /// Properties from here through ho14_windmill cover rows 790 to 829, forty entries in one
         /// run. Each getter indexes directly, so a null or too-short array throws on access instead
         /// of returning null.
