@@ -144,8 +144,10 @@ public class SheetTests
     [Fact]
     public void Enumerators()
     {
-        CheckCursor(Lang(), Lang().Length);
-        CheckCursor(Scenes(), Scenes().Length);
+        var lang = Lang();
+        var scenes = Scenes();
+        CheckCursor(lang, lang.Length);
+        CheckCursor(scenes, scenes.Length);
     }
 
     private static void CheckCursor(IEnumerable sheet, int length)
