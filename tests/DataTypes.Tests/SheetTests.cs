@@ -46,9 +46,8 @@ public class SheetTests
         {
             var row = (Lang)property.GetValue(lang);
             var name = property.Name.TrimStart('_');
-            if (name.EndsWith("01"))
-                name = name.Substring(0, name.Length - 2);
             Assert.Equal(name, row.id);
+            Assert.Same(row, lang[name]);
             Assert.True(named.Add(row), property.Name);
         }
         Assert.Equal(lang.Length, named.Count);
