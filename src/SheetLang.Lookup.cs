@@ -77,7 +77,7 @@ namespace DataTypes
 
 		/// <summary>
 		/// Range with int arguments excludes the upper bound, so the result is 0 to Length - 1;
-		/// with 392 rows that is 0..391. On an empty table Range(0, 0) returns 0, and the index
+		/// with 1092 rows that is 0..1091. On an empty table Range(0, 0) returns 0, and the index
 		/// then throws IndexOutOfRangeException. It draws from Unity's shared random state, so
 		/// seeding that state elsewhere also fixes which row comes out here.
 		/// </summary>
