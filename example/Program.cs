@@ -12,8 +12,8 @@ if (row == null)
 else
 {
     string[] values = { row.id, row.value, row.en, row.fr, row.de, row.nl };
-    for (var a = 0; a < values.Length; a++)
-        Console.WriteLine(lang.labels[a].Split(' ')[1] + ": " + values[a]);
+    for (var i = 0; i < values.Length; i++)
+        Console.WriteLine(lang.labels[i].Split(' ')[1] + ": " + values[i]);
 }
 
 var scene = scenes[args[1]];

@@ -351,20 +351,20 @@ namespace DataTypes
         /// </summary>
         private class SheetEnumerator : IEnumerator
         {
-            private SheetLang t;
+            private SheetLang sheet;
             /// <summary>
             /// -1 means before the first row. Current is valid only after MoveNext has returned
             /// true.
             /// </summary>
             private int idx = -1;
-            public SheetEnumerator(SheetLang t) { this.t = t; }
+            public SheetEnumerator(SheetLang sheet) { this.sheet = sheet; }
             /// <summary>
             /// Advances only while a next row exists. At the end, idx stays on the last row instead
             /// of moving past it, so repeated calls keep returning false and Current still yields
             /// the last row. An empty array returns false on the first call. A null _rows throws
             /// here.
             /// </summary>
-            public bool MoveNext() { if (idx < t._rows.Length - 1) { idx++; return true; } return false; }
+            public bool MoveNext() { if (idx < sheet._rows.Length - 1) { idx++; return true; } return false; }
             /// <summary>
             /// The next MoveNext after this yields the first row again.
             /// </summary>
@@ -373,7 +373,7 @@ namespace DataTypes
             /// Before the first MoveNext, or right after Reset, idx is -1 and this throws
             /// IndexOutOfRangeException. Rows come back as object, so callers cast to Lang.
             /// </summary>
-            public object Current { get { return t._rows[idx]; } }
+            public object Current { get { return sheet._rows[idx]; } }
         }
     }
 }

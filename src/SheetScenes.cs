@@ -81,10 +81,10 @@ namespace DataTypes
         public Scenes this[string id] {
             get
             {
-                for (var a = 0; a < _rows.Length; a++)
+                for (var i = 0; i < _rows.Length; i++)
                 {
-                    if (_rows[a].id == id)
-                        return _rows[a];
+                    if (_rows[i].id == id)
+                        return _rows[i];
                 }
                 return null;
             }
@@ -92,9 +92,9 @@ namespace DataTypes
 
         public bool ContainsKey(string key)
         {
-            for (var a = 0; a < _rows.Length; a++)
+            for (var i = 0; i < _rows.Length; i++)
             {
-                if (_rows[a].id == key) return true;
+                if (_rows[i].id == key) return true;
             }
             return false;
         }
@@ -138,12 +138,12 @@ namespace DataTypes
         /// </summary>
         private class SheetEnumerator : IEnumerator
         {
-            private SheetScenes t;
+            private SheetScenes sheet;
             private int idx = -1;
-            public SheetEnumerator(SheetScenes t) { this.t = t; }
-            public bool MoveNext() { if (idx < t._rows.Length - 1) { idx++; return true; } return false; }
+            public SheetEnumerator(SheetScenes sheet) { this.sheet = sheet; }
+            public bool MoveNext() { if (idx < sheet._rows.Length - 1) { idx++; return true; } return false; }
             public void Reset() { idx = -1; }
-            public object Current { get { return t._rows[idx]; } }
+            public object Current { get { return sheet._rows[idx]; } }
         }
     }
 }
